@@ -1,4 +1,3 @@
-using System;
 using MySqlConnector;
 
 namespace DokumentLibraryCore
@@ -14,7 +13,7 @@ namespace DokumentLibraryCore
 
         public static void PolaczRemoteSql(dsSchematyImportu.ImportSchematRow schemat)
         {
-            throw new NotImplementedException();
+            remoteConn = new MySqlConnection(schemat.Isc_RemoteSqlConn);
         }
     }
 }

@@ -16,19 +16,39 @@ namespace DokumentLibraryCore
         }
 
         /// <summary>
-        /// Empties Naglowki and fills it over conn with the rows of query that cond keeps.
+        /// Empties Naglowki and fills it over conn with the rows of query that cond keeps. Both are
+        /// the schema's own SQL; an empty cond keeps all rows.
         /// </summary>
         public void getNagFromDataBaseFiltr(MySqlConnection conn, string cond, string query)
         {
-            throw new NotImplementedException();
+            string sql = string.IsNullOrWhiteSpace(cond) ? query : "SELECT * FROM (" + query + ") AS nag WHERE " + cond;
+            DataTable naglowki = Tables["Naglowki"];
+            naglowki.Clear();
+            using (MySqlDataAdapter adapter = new MySqlDataAdapter(sql, conn))
+            {
+                adapter.Fill(naglowki);
+            }
         }
 
         /// <summary>
-        /// Marks the header as imported in the remote database of the schema.
+        /// Marks the header as imported in the remote database: runs the schema's mark command over
+        /// Erp.remoteConn with the header's id as @TrN_TrNID.
         /// </summary>
         public static void ustawJakoZaimportowane(NaglowkiRow nag, dsSchematyImportu.ImportSchematRow schemat)
         {
-            throw new NotImplementedException();
+            using (MySqlCommand oznacz = new MySqlCommand(schemat.Isc_ImpNagMarkQuery, Erp.remoteConn))
+            {
+                oznacz.Parameters.AddWithValue("@TrN_TrNID", nag.TrN_TrNID);
+                Erp.remoteConn.Open();
+                try
+                {
+                    oznacz.ExecuteNonQuery();
+                }
+                finally
+                {
+                    Erp.remoteConn.Close();
+                }
+            }
         }
 
         private class NaglowkiDataTable : DataTable
@@ -67,6 +87,11 @@ namespace DokumentLibraryCore
         {
             internal NaglowkiRow(DataRowBuilder builder) : base(builder)
             {
+            }
+
+            public int TrN_TrNID
+            {
+                get { return (int)this["TrN_TrNID"]; }
             }
         }
     }

@@ -4,7 +4,7 @@ using System.Data;
 namespace DokumentLibraryCore
 {
     /// <summary>
-    /// Import schemas: where the remote documents come from and which SQL reads them.
+    /// Import schemas: where the remote documents come from and which SQL reads and marks them.
     /// </summary>
     public class dsSchematyImportu : DataSet
     {
@@ -18,8 +18,10 @@ namespace DokumentLibraryCore
         {
             public ImportSchematDataTable() : base("ImportSchemat")
             {
+                Columns.Add("Isc_RemoteSqlConn", typeof(string));
                 Columns.Add("Isc_ImpNagQuery", typeof(string));
                 Columns.Add("Isc_ImpNagCond", typeof(string));
+                Columns.Add("Isc_ImpNagMarkQuery", typeof(string));
             }
 
             protected override Type GetRowType()
@@ -39,6 +41,12 @@ namespace DokumentLibraryCore
             {
             }
 
+            public string Isc_RemoteSqlConn
+            {
+                get { return this["Isc_RemoteSqlConn"] as string; }
+                set { this["Isc_RemoteSqlConn"] = value; }
+            }
+
             public string Isc_ImpNagQuery
             {
                 get { return this["Isc_ImpNagQuery"] as string; }
@@ -49,6 +57,12 @@ namespace DokumentLibraryCore
             {
                 get { return this["Isc_ImpNagCond"] as string; }
                 set { this["Isc_ImpNagCond"] = value; }
+            }
+
+            public string Isc_ImpNagMarkQuery
+            {
+                get { return this["Isc_ImpNagMarkQuery"] as string; }
+                set { this["Isc_ImpNagMarkQuery"] = value; }
             }
         }
     }

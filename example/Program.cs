@@ -1,6 +1,9 @@
 using System;
+using System.Configuration;
+using System.Data;
 using System.Windows.Forms;
 using DokumentLibrary;
+using DokumentLibraryCore;
 
 namespace DokumentLibraryExample
 {
@@ -23,10 +26,33 @@ namespace DokumentLibraryExample
                             vat.OK, vat.Rok, vat.Miesiac, vat.Porcje, vat.SaveEach, dsKsiegowosc.DefaultRejestrVAT);
                     }
                     return 0;
+                case "zdalny":
+                    dsDokument dok = new dsDokument();
+                    ImportZdalnyInterface import = new ImportZdalnyForm();
+                    ImportZdalnyRes res = import.Ask(dok, Schemat());
+                    Console.WriteLine("Zapis={0} EkranPosredni={1} Naglowki={2}",
+                        res.Zapis, res.EkranPosredni, dok.Tables["Naglowki"].Rows.Count);
+                    return 0;
                 default:
-                    Console.Error.WriteLine("usage: DokumentLibraryExample vat");
+                    Console.Error.WriteLine("usage: DokumentLibraryExample vat|zdalny");
                     return 2;
             }
+        }
+
+        /// <summary>
+        /// The import schema of the remote database (stubs/remote.sql): its not yet imported headers,
+        /// and the command that marks one as imported.
+        /// </summary>
+        public static dsSchematyImportu.ImportSchematRow Schemat()
+        {
+            DataTable schematy = new dsSchematyImportu().Tables["ImportSchemat"];
+            dsSchematyImportu.ImportSchematRow schemat = (dsSchematyImportu.ImportSchematRow)schematy.NewRow();
+            schemat.Isc_RemoteSqlConn = ConfigurationManager.ConnectionStrings["Remote"].ConnectionString;
+            schemat.Isc_ImpNagQuery = "SELECT * FROM Naglowki";
+            schemat.Isc_ImpNagCond = "TrN_Zaimportowany = 0";
+            schemat.Isc_ImpNagMarkQuery = "UPDATE Naglowki SET TrN_Zaimportowany = 1 WHERE TrN_TrNID = @TrN_TrNID";
+            schematy.Rows.Add(schemat);
+            return schemat;
         }
     }
 }

@@ -13,5 +13,10 @@ namespace DokumentLibrary.Tests
         {
             return (T)dialog.Controls.Find(nazwa, true)[0];
         }
+
+        public static void Kliknij(Control dialog, string przycisk)
+        {
+            Kontrolka<Button>(dialog, przycisk).PerformClick();
+        }
     }
 }

@@ -28,7 +28,7 @@ namespace DokumentLibrary.Tests
                 Assert.False(Formularz.Kontrolka<NumericUpDown>(dialog, "nudPorcje").Enabled);
 
                 Assert.False(dialog.OK);
-                Formularz.Kontrolka<Button>(dialog, "bPobierz").PerformClick();
+                Formularz.Kliknij(dialog, "bPobierz");
                 Assert.True(dialog.OK);
                 Assert.False(dialog.Visible);
             }
