@@ -25,6 +25,7 @@ CREATE USER IF NOT EXISTS 'dokument'@'%' IDENTIFIED BY 'dokument';
 GRANT ALL ON dokument_erp.* TO 'dokument'@'%';
 GRANT ALL ON dokument_remote.* TO 'dokument'@'%';
 SQL
+mysql -uroot dokument_erp < DokumentLibraryCore/ApiLocationList.sql
 mysql -uroot dokument_remote < stubs/remote.sql
 [ "${1:-}" = db ] && exit 0
 

@@ -4,6 +4,7 @@ using System.Data;
 using System.Windows.Forms;
 using DokumentLibrary;
 using DokumentLibraryCore;
+using MySqlConnector;
 
 namespace DokumentLibraryExample
 {
@@ -33,10 +34,33 @@ namespace DokumentLibraryExample
                     Console.WriteLine("Zapis={0} EkranPosredni={1} Naglowki={2}",
                         res.Zapis, res.EkranPosredni, dok.Tables["Naglowki"].Rows.Count);
                     return 0;
+                case "lokalizacje":
+                    using (LokalizacjeForm lokalizacje = Lokalizacje())
+                    {
+                        lokalizacje.ShowDialog();
+                    }
+                    return 0;
                 default:
-                    Console.Error.WriteLine("usage: DokumentLibraryExample vat|zdalny");
+                    Console.Error.WriteLine("usage: DokumentLibraryExample vat|zdalny|lokalizacje");
                     return 2;
             }
+        }
+
+        /// <summary>
+        /// The locations dialog on the host's connection to the ERP database. Mono's DataGridView
+        /// turns its row for new entries into a pending row of the list as soon as a bound list gets
+        /// its first row, and then shows one row less than the list holds; so under Mono the grid
+        /// gets no such row (rows are still generated, edited and deleted).
+        /// </summary>
+        public static LokalizacjeForm Lokalizacje()
+        {
+            Erp.conn = new MySqlConnection(ConfigurationManager.ConnectionStrings["Erp"].ConnectionString);
+            LokalizacjeForm lokalizacje = new LokalizacjeForm();
+            if (Type.GetType("Mono.Runtime") != null)
+            {
+                ((DataGridView)lokalizacje.Controls["dataGridView1"]).AllowUserToAddRows = false;
+            }
+            return lokalizacje;
         }
 
         /// <summary>

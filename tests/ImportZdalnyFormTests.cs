@@ -1,12 +1,10 @@
 using System;
 using System.Collections.Generic;
-using System.Configuration;
 using System.Linq;
 using System.Runtime.ExceptionServices;
 using System.Windows.Forms;
 using DokumentLibraryCore;
 using DokumentLibraryExample;
-using MySqlConnector;
 using Xunit;
 
 namespace DokumentLibrary.Tests
@@ -43,36 +41,23 @@ namespace DokumentLibrary.Tests
             }
         }
 
-        static List<int> IdWSiatce(ImportZdalnyForm dialog)
+        static List<string> IdWSiatce(ImportZdalnyForm dialog)
         {
             return Formularz.Kontrolka<DataGridView>(dialog, "dataGridView1").Rows.Cast<DataGridViewRow>()
-                .Select(wiersz => (int)wiersz.Cells[0].Value).ToList();
+                .Select(wiersz => wiersz.Cells[0].Value.ToString()).ToList();
         }
 
-        static List<int> IdZBazy(int zaimportowany)
+        static List<string> IdZBazy(int zaimportowany)
         {
-            List<int> id = new List<int>();
-            using (MySqlConnection conn = new MySqlConnection(ConfigurationManager.ConnectionStrings["Remote"].ConnectionString))
-            using (MySqlCommand cmd = new MySqlCommand("SELECT TrN_TrNID FROM Naglowki WHERE TrN_Zaimportowany = @zaimportowany ORDER BY TrN_TrNID", conn))
-            {
-                cmd.Parameters.AddWithValue("@zaimportowany", zaimportowany);
-                conn.Open();
-                using (MySqlDataReader czytnik = cmd.ExecuteReader())
-                {
-                    while (czytnik.Read())
-                    {
-                        id.Add(czytnik.GetInt32(0));
-                    }
-                }
-            }
-            return id;
+            return Formularz.Wiersze("Remote", "SELECT TrN_TrNID FROM Naglowki WHERE TrN_Zaimportowany = @zaimportowany ORDER BY TrN_TrNID",
+                "@zaimportowany", zaimportowany);
         }
 
         [Fact]
         public void ZaczytajShowsTheHeadersThatTheConditionKeeps()
         {
             dsDokument dok = new dsDokument();
-            List<int> widoczne = null;
+            List<string> widoczne = null;
             Zapytaj(dok, dialog =>
             {
                 Formularz.Kliknij(dialog, "button1");
@@ -80,18 +65,18 @@ namespace DokumentLibrary.Tests
                 dialog.Close();
             });
 
-            List<int> niezaimportowane = IdZBazy(0);
+            List<string> niezaimportowane = IdZBazy(0);
             Assert.NotEmpty(niezaimportowane);
             Assert.NotEmpty(IdZBazy(1));
-            Assert.Equal(niezaimportowane, widoczne.OrderBy(id => id));
+            Assert.Equal(niezaimportowane, widoczne.OrderBy(id => int.Parse(id)));
             Assert.Equal(niezaimportowane.Count, dok.Tables["Naglowki"].Rows.Count);
         }
 
         [Fact]
         public void OznaczMarksTheSelectedHeadersAndTakesThemOutOfTheGrid()
         {
-            List<int> przed = null;
-            List<int> po = null;
+            List<string> przed = null;
+            List<string> po = null;
             Zapytaj(new dsDokument(), dialog =>
             {
                 Formularz.Kliknij(dialog, "button1");
