@@ -5,13 +5,10 @@
 set -euo pipefail
 cd "$(dirname "$0")"
 
-brakuje=()
-command -v mono >/dev/null || brakuje+=(mono-devel libmono-system-windows-forms4.0-cil)
-command -v xvfb-run >/dev/null || brakuje+=(xvfb xauth)
-command -v mysqld >/dev/null || brakuje+=(mariadb-server)
-if [ ${#brakuje[@]} -gt 0 ]; then
+pakiety=(mono-devel libmono-system-windows-forms4.0-cil xvfb xauth mariadb-server)
+if ! dpkg -s "${pakiety[@]}" >/dev/null 2>&1; then
   apt-get update -qq
-  DEBIAN_FRONTEND=noninteractive apt-get install -y -qq "${brakuje[@]}" >/dev/null
+  DEBIAN_FRONTEND=noninteractive apt-get install -y -qq "${pakiety[@]}" >/dev/null
 fi
 
 # Debian's server listens on 127.0.0.1 only; root reaches it over the socket.
