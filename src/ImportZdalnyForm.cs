@@ -105,9 +105,9 @@ namespace DokumentLibrary
                         dsDokument.ustawJakoZaimportowane((dsDokument.NaglowkiRow)((DataRowView)row.DataBoundItem).Row,schemat);
                     }
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
-
+                    MessageBox.Show(ex.Message);
                 }
                 // Reloads from the remote database so the grid shows the headers after marking.
                 // The null arguments do no harm because the handler never reads them.
