@@ -48,13 +48,11 @@ namespace DokumentLibrary
             List<string> lista = new List<string>();
             if (!string.IsNullOrEmpty(from) && !string.IsNullOrEmpty(to) && from != to)
             {
-                char[] fC = from.ToCharArray();
-                char[] tC = to.ToCharArray();
                 int fI = int.Parse(from);
                 int tI = int.Parse(to);
                 for (int i = fI; i <= tI; i++)
                 {
-                    lista.Add(i.ToString().PadLeft(tC.Length,'0'));
+                    lista.Add(i.ToString().PadLeft(to.Length,'0'));
                 }
             }
             else if (from == to || !string.IsNullOrEmpty(from))
